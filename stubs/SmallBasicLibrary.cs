@@ -1,4 +1,4 @@
-// Stand-in for the library that the program calls.
+// Stand-in for the library Microsoft.SmallBasic.Library, which no registry serves.
 using System;
 namespace Microsoft.SmallBasic.Library{
 	public class Primitive{
