@@ -1,7 +1,5 @@
 using Microsoft.SmallBasic.Library;
 sealed class _SmallBasicProgram{
-	public _SmallBasicProgram(){
-	}
 	static Primitive first_number;
 	static Primitive second_number;
 	static Primitive third_number;
